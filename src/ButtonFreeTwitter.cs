@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// NGUI delivers clicks by calling OnClick by name, so keep the name.
+/// </summary>
+public class ButtonFreeTwitter : MonoBehaviour
+{
+    private void OnClick()
+    {
+    }
+}

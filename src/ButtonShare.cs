@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ButtonShare : MonoBehaviour
+{
+    /// <summary>
+    /// NGUI delivers clicks by calling OnClick by name, so keep the name.
+    /// </summary>
+    public void OnClick()
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using UnityEngine;
+using xLib.Advert;
+
+public class ButtonWatchVideo : MonoBehaviour
+{
+    void OnClick()
+    {
+        Singleton<MnActions>.ins.Clean();
+        // Each click subscribes once, and the reward handler removes itself, so one reward pays
+        // 500 once.
+        Singleton<MnAdvert>.ins.onReward += OnReward;
+        Singleton<MnAdvert>.ins.TryShowRewarded();
+    }
+
+    void OnReward()
+    {
+        Singleton<MnAdvert>.ins.onReward -= OnReward;
+        Singleton<MnPlayer>.ins.AddMoney(500, true);
+    }
+}
