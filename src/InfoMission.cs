@@ -50,7 +50,7 @@ public class InfoMission : MonoBehaviour
         StMission.idDolly = idDolly;
         StMission.idDollyTexture = idDollyTexture;
         StMission.nameCompany = textCompany.text;
-        StMission.nameIconCompany = textCompany.text;
+        StMission.nameIconCompany = iconCompany.spriteName;
 
         LoadMission();
     }
