@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class MnPopup : MonoBehaviour
+{
+    public UILabel infoLabel;
+
+    public void Show()
+    {
+        gameObject.SetActive(true);
+    }
+}
