@@ -13,7 +13,6 @@ public class MnPlayer : MonoBehaviour
     public void Save()
     {
         PlayerPrefs.SetInt("money", savePlayer.money);
-        PlayerPrefs.SetInt("lastCar", savePlayer.lastCar);
     }
 
     public void AddMoney(int value, bool save)

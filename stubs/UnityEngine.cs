@@ -11,13 +11,11 @@ public class MonoBehaviour
 
 public class GameObject
 {
-    public string name;
     public bool activeSelf = true;
     List<MonoBehaviour> components = new List<MonoBehaviour>();
 
     public GameObject(string name)
     {
-        this.name = name;
     }
 
     public T AddComponent<T>() where T : MonoBehaviour, new()

@@ -35,19 +35,13 @@ public class MenuTests
     }
 
     [Fact]
-    public void CardShowsCashTimeAndItsLicence()
+    public void CardShowsItsTermsAndLoadsOnlyWithTheTier()
     {
+        Program.BuildMenu(1);
         InfoMission card = Program.WakeCard(3, 2);
         Assert.Equal("1000$", card.textCash.text);
         Assert.Equal("03:33:00", card.textTime.text);
         Assert.Equal(new bool[] { false, false, true, false }, System.Array.ConvertAll(card.iconsLicense, icon => icon.activeSelf));
-    }
-
-    [Fact]
-    public void SelectLoadsOnlyWithTheTier()
-    {
-        Program.BuildMenu(1);
-        InfoMission card = Program.WakeCard(3, 2);
         card.SelectLevel();
         Assert.Contains("C+E", Singleton<MnPopup>.ins.infoLabel.text);
         Assert.Equal("Menu", SceneManager.GetActiveScene().name);
