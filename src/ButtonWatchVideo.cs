@@ -6,8 +6,8 @@ public class ButtonWatchVideo : MonoBehaviour
     void OnClick()
     {
         Singleton<MnActions>.ins.Clean();
-        // Each click subscribes once, and the reward handler removes itself, so one reward pays
-        // 500 once.
+        // Unsubscribe first, so however many clicks came before, one reward pays 500 once.
+        Singleton<MnAdvert>.ins.onReward -= OnReward;
         Singleton<MnAdvert>.ins.onReward += OnReward;
         Singleton<MnAdvert>.ins.TryShowRewarded();
     }

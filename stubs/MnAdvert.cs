@@ -1,4 +1,4 @@
-// Stand-in for the ad service: it shows no ad and rewards as for a video watched to the end.
+// Stand-in for the ad service: no ad is shown, and a loaded one rewards at once.
 using System;
 using UnityEngine;
 
@@ -7,10 +7,11 @@ namespace xLib.Advert;
 public class MnAdvert : MonoBehaviour
 {
     public event Action onReward;
+    public bool loaded = true;
 
     public void TryShowRewarded()
     {
-        if (onReward != null)
+        if (loaded && onReward != null)
         {
             onReward();
         }

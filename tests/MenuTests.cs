@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
+using xLib.Advert;
 
 public class MenuTests
 {
@@ -30,7 +31,12 @@ public class MenuTests
         Program.BuildMenu(0);
         int money = Singleton<MnPlayer>.ins.savePlayer.money;
         Program.Click<ButtonWatchVideo>();
-        Program.Click<ButtonWatchVideo>();
+        GameObject button = new GameObject("Button");
+        button.AddComponent<ButtonWatchVideo>();
+        Singleton<MnAdvert>.ins.loaded = false;
+        button.SendMessage("OnClick");
+        Singleton<MnAdvert>.ins.loaded = true;
+        button.SendMessage("OnClick");
         Assert.Equal(money + 1000, PlayerPrefs.GetInt("money"));
     }
 
